@@ -19,7 +19,7 @@ check() # name, condition
 
 signin() # user name, password: posts the sign-in form as a browser does and prints the answer
 {
-  local page field
+  local page
   page=$(curl -s -c "$tmp/jar" -b "$tmp/jar" "$url/Login.aspx?ReturnUrl=%2fDefault.aspx")
   field() { sed -n "s/.*id=\"$1\" value=\"\([^\"]*\)\".*/\1/p" <<<"$page"; }
   curl -si -c "$tmp/jar" -b "$tmp/jar" --data-urlencode "__VIEWSTATE=$(field __VIEWSTATE)" \
