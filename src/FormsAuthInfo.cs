@@ -142,7 +142,7 @@ namespace Borland.Delphi
   }
   public interface IProxySystemSupport
   {
-    bool GetMethodAddress([TAliasType(typeof(a))] a AClass, [In] string AName, out System.Reflection.MemberInfo ACode);
+    bool GetMethodAddress([TAliasType(typeof(TClass))] TClass AClass, [In] string AName, out System.Reflection.MemberInfo ACode);
   }
   [TSubrange()]
   [TInt32Subrange(-2147483648, 2147483647, typeof(WordBool))]

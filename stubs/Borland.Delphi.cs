@@ -6,7 +6,7 @@ namespace Borland.Delphi
   {
   }
 
-  public class a
+  public class TClass
   {
   }
 
