@@ -145,7 +145,7 @@ namespace Borland.Delphi
     bool GetMethodAddress([TAliasType(typeof(TClass))] TClass AClass, [In] string AName, out System.Reflection.MemberInfo ACode);
   }
   [TSubrange()]
-  [TInt32Subrange(-2147483648, 2147483647, typeof(WordBool))]
+  [TInt32Subrange(int.MinValue, int.MaxValue, typeof(WordBool))]
   public enum WordBool : short
   {
     MinValue = 0, 
@@ -155,7 +155,7 @@ namespace Borland.Delphi
     MaxValue = -1
   }
   [TSubrange()]
-  [TInt32Subrange(-2147483648, 2147483647, typeof(ByteBool))]
+  [TInt32Subrange(int.MinValue, int.MaxValue, typeof(ByteBool))]
   public enum ByteBool : sbyte
   {
     MinValue = 0, 
